@@ -1,0 +1,7 @@
+namespace SmoothMoves
+{
+    /// <summary>
+    /// Game code implements this to react to collider triggers; handlers return nothing.
+    /// </summary>
+    public delegate void ColliderTriggerDelegate(ColliderTriggerEvent colliderEvent);
+}

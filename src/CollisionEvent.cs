@@ -1,0 +1,7 @@
+namespace SmoothMoves
+{
+    /// <summary>
+    /// Game code implements this to react to collisions; handlers return nothing.
+    /// </summary>
+    public delegate void CollisionDelegate(CollisionEvent collisionEvent);
+}
