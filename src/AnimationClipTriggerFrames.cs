@@ -1,0 +1,10 @@
+namespace SmoothMoves
+{
+    /// <summary>
+    /// Trigger frame data of an animation clip, saved in an AnimationClipTriggerFramesContainer asset.
+    /// </summary>
+    [System.Serializable]
+    public class AnimationClipTriggerFrames
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace SmoothMoves
+{
+    /// <summary>
+    /// A bone-animated object that game code refers to.
+    /// </summary>
+    public class BoneAnimation
+    {
+    }
+}
