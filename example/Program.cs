@@ -22,7 +22,8 @@ foreach (var handler in handlers)
 
 var hash = "Walk".GetHashCode();
 var pool = HashPool<TriggerFrameBoneCurrent>.Instance;
-var frames = new[] { pool.Pop(hash, () => new TriggerFrameBoneCurrent()), pool.Pop(hash, () => new TriggerFrameBoneCurrent()) };
+HashPool<TriggerFrameBoneCurrent>.delegateGenerator newFrame = () => new TriggerFrameBoneCurrent();
+var frames = new[] { pool.Pop(hash, newFrame), pool.Pop(hash, newFrame) };
 for (var i = 0; i < frames.Length; i++)
 {
     frames[i].boneNodeIndex = i + 3;
@@ -31,7 +32,7 @@ for (var i = 0; i < frames.Length; i++)
     Console.WriteLine("frame " + i + ": bone node " + frames[i].boneNodeIndex + ", animation " + frames[i].animationName + ", layer " + frames[i].animationLayer);
 }
 pool.Push(hash, frames[1]);
-Console.WriteLine("frame popped again is frame 1, reused: " + ReferenceEquals(frames[1], pool.Pop(hash, () => new TriggerFrameBoneCurrent())));
+Console.WriteLine("frame popped again is frame 1, reused: " + ReferenceEquals(frames[1], pool.Pop(hash, newFrame)));
 
 var marked = new BitSet();
 marked.Add(frames[0].boneNodeIndex);
