@@ -41,13 +41,13 @@ public class JobTests
             generated++;
             return new TriggerFrameBoneCurrent();
         };
-        var first = HashPool<TriggerFrameBoneCurrent>.Instance.Pop(1, generate);
+        var pool = HashPool<TriggerFrameBoneCurrent>.Instance;
+        var first = pool.Pop(1, generate);
         var second = new TriggerFrameBoneCurrent();
         Assert.Equal(1, generated);
 
-        HashPool<TriggerFrameBoneCurrent>.Instance.Push(1, first);
-        HashPool<TriggerFrameBoneCurrent>.Instance.Push(1, second);
-        var pool = HashPool<TriggerFrameBoneCurrent>.Instance;
+        pool.Push(1, first);
+        pool.Push(1, second);
         Assert.NotSame(first, pool.Pop(2, generate));
         Assert.Equal(2, generated);
         Assert.Same(second, pool.Pop(1, generate));
